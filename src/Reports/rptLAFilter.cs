@@ -1,0 +1,10 @@
+namespace BrisaZa.Reports
+{
+    public partial class rptLAFilter : DevExpress.XtraReports.UI.XtraReport
+    {
+        public rptLAFilter()
+        {
+            InitializeComponent();
+        }
+    }
+}

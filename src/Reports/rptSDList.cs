@@ -1,0 +1,10 @@
+namespace BrisaZa.Reports
+{
+    public partial class rptSDList : DevExpress.XtraReports.UI.XtraReport
+    {
+        public rptSDList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace BrisaZa
+{
+    /// <summary>
+    /// Setup of the firearm types and their cost, edited and added through the window's own
+    /// context and stored by Save.
+    /// </summary>
+    public partial class frmLaFATypesN : DevExpress.XtraEditors.XtraForm
+    {
+        public frmLaFATypesN()
+        {
+            InitializeComponent();
+        }
+
+        private void frmLaFATypesN_Load(object sender, EventArgs e)
+        {
+            bsLAFAType.DataSource = db.LAFATypes.OrderBy(x => x.FAType).ToList();
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            LAFAType FAType = new LAFAType();
+            db.LAFATypes.InsertOnSubmit(FAType);
+            bsLAFAType.Position = bsLAFAType.Add(FAType);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            bsLAFAType.EndEdit();
+            db.SubmitChanges();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrisaZa.Classes;
+using Xunit;
+
+namespace BrisaZa.Tests
+{
+	/// <summary>
+	/// The register's setup windows store what is edited in them, and the sales report lists the
+	/// invoices of its period. Forms need an X display (xvfb-run).
+	/// </summary>
+	public class SetupWindowsTests
+	{
+		private static T Field<T>(Form form, string name)
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		private static void Click(Form form, string handler)
+		{
+			form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+		}
+
+		[Fact]
+		public void AppTypesStoresPriceEditedInGrid()
+		{
+			TestDatabase.Fresh();
+			using (var form = new frmLaAppTypesN())
+			{
+				form.Show();
+				var type = (LAApplicationType)Field<BindingSource>(form, "bsLAApplicationType")[0];
+				Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAppTypes").SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colAppPrice"), 1999.5);
+				Click(form, "btnSave_Click");
+				Assert.Equal(1999.5, LA.GetAppType(type.LAAppType).AppPrice);
+			}
+		}
+
+		[Fact]
+		public void FATypesStoresNewAndEditedCost()
+		{
+			TestDatabase.Fresh();
+			using (var form = new frmLaFATypesN())
+			{
+				form.Show();
+				var bs = Field<BindingSource>(form, "bsLAFAType");
+				var first = ((LAFAType)bs[0]).FAType;
+				Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFATypes").SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colCost"), 111.0);
+				Click(form, "btnAdd_Click");
+				var added = (LAFAType)bs.Current;
+				added.FAType = "AIR RIFLE";
+				added.Cost = 75;
+				Click(form, "btnSave_Click");
+				Assert.Equal(111, LA.GetFAType(first).Cost);
+				Assert.Equal(75, LA.GetFAType("AIR RIFLE").Cost);
+			}
+		}
+
+		[Fact]
+		public void SupportiveDocsAddsRenamesAndRemovesForAnOption()
+		{
+			TestDatabase.Fresh();
+			int option;
+			using (var db = new LADataContext())
+				option = db.LASupportiveDocs.GroupBy(x => x.MotivationTypeOptionID).First(g => g.Count() == 2).Key.Value;
+			using (var form = new frmLaSupportiveDocsN())
+			{
+				form.Show();
+				using (var db = new LADataContext())
+					Field<DevExpress.XtraEditors.LookUpEdit>(form, "leMotivationType").EditValue = db.LAMotivationTypeOptions.Single(x => x.ID == option).MotivationTypeID;
+				Field<DevExpress.XtraEditors.LookUpEdit>(form, "leOption").EditValue = option;
+				var bs = Field<BindingSource>(form, "bsLASupportiveDoc");
+				Assert.Equal(2, bs.Count);
+				((LASupportiveDoc)bs[0]).DocName = "Renamed";
+				bs.Position = 1;
+				Click(form, "btnRemove_Click");
+				Click(form, "btnAdd_Click");
+				((LASupportiveDoc)bs.Current).DocName = "Added";
+				Click(form, "btnSave_Click");
+			}
+			using (var db = new LADataContext())
+				Assert.Equal(new[] { "Added", "Renamed" }, db.LASupportiveDocs.Where(x => x.MotivationTypeOptionID == option).Select(x => x.DocName).OrderBy(x => x).ToArray());
+		}
+
+		[Fact]
+		public void SalesReportListsTheInvoicesOfThePeriod()
+		{
+			TestDatabase.Fresh();
+			using (var db = new LADataContext())
+			{
+				db.ExecuteCommand("INSERT INTO LegalyArmed (CaseNumber, LegalyArmedNumber, CustomerNumber, CustomerName, DateOpened) VALUES ('C-1', 'LA1001', 'C001', 'John Smith', {0})", new DateTime(2024, 2, 20));
+				string insert = "INSERT INTO Invoices (InvoiceNumber, CustomerNumber, LANumber, InvoiceDate, Amount, IsInvoice) VALUES ({0}, 'C001', 'C-1', {1}, {2}, {3})";
+				db.ExecuteCommand(insert, "INV1", new DateTime(2024, 3, 1), 2500.0, true);
+				db.ExecuteCommand(insert, "CN1", new DateTime(2024, 3, 31, 17, 0, 0), -500.0, false);
+				db.ExecuteCommand(insert, "INV0", new DateTime(2024, 2, 29, 23, 59, 0), 700.0, true);
+				db.ExecuteCommand(insert, "INV2", new DateTime(2024, 4, 1), 900.0, true);
+			}
+			using (var form = new frmLaSalesReportN())
+			{
+				form.Show();
+				Field<DevExpress.XtraEditors.DateEdit>(form, "dteFrom").EditValue = new DateTime(2024, 3, 1);
+				Field<DevExpress.XtraEditors.DateEdit>(form, "dteTo").EditValue = new DateTime(2024, 3, 31);
+				Click(form, "btnShow_Click");
+				var rows = Field<BindingSource>(form, "bsLASales").List.Cast<LA.LASales>().ToList();
+				Assert.Equal(new[] { "INV1", "CN1" }, rows.Select(x => x.TransactionNumber));
+				Assert.Equal(2000, rows.Sum(x => x.Amount));
+				Assert.Equal("LA1001", rows[0].LegalyArmedNumber);
+				Assert.False(rows[1].IsInvoice);
+			}
+		}
+	}
+}
