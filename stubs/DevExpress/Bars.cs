@@ -176,7 +176,7 @@ namespace DevExpress.XtraBars.Ribbon
 			ButtonBase b = check != null ? (ButtonBase)new CheckBox { Appearance = Appearance.Button, AutoCheck = false } : new Button();
 			b.AutoSize = true;
 			b.Margin = new Padding(1);
-			b.Height = 26;
+			b.MinimumSize = new Size(0, 26);
 			b.Image = item.ImageOptions.Image ?? item.ImageOptions.SvgImage;
 			b.TextImageRelation = TextImageRelation.ImageBeforeText;
 			EventHandler sync = (s, e) => { b.Text = item.Caption; b.Enabled = item.Enabled; if (check != null) ((CheckBox)b).Checked = check.Checked; };

@@ -10,13 +10,16 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
+	// the designed pixel layout is kept: no font scaling (the designers' fonts are not those of this machine)
 	public class XtraForm : Form
 	{
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+		public new AutoScaleMode AutoScaleMode { get; set; }
 	}
 
 	public class XtraUserControl : UserControl
 	{
+		public new AutoScaleMode AutoScaleMode { get; set; }
 	}
 
 	public class PanelControl : Panel, ISupportInitialize
@@ -165,7 +168,6 @@ namespace DevExpress.XtraEditors
 				button.Click += (s, e) => Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(eb));
 				strip.Controls.Add(button);
 			}
-			strip.Height = Height;
 		}
 	}
 

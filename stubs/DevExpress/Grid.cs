@@ -58,6 +58,7 @@ namespace DevExpress.XtraGrid
 			Grid.KeyDown += (s, e) => mainView?.RaiseKeyDown(e);
 			Grid.DoubleClick += (s, e) => mainView?.RaiseDoubleClick(e);
 			Grid.DataError += (s, e) => e.ThrowException = false;
+			Grid.Leave += (s, e) => { Source.EndEdit(); (Source.List as ICancelAddNew)?.EndNew(Source.Position); };
 			Footer.Paint += (s, e) => View?.PaintFooter(e.Graphics);
 			Picker.SelectionChangeCommitted += (s, e) => View?.Picked();
 			Picker.Leave += (s, e) => Picker.Visible = false;
@@ -95,9 +96,42 @@ namespace DevExpress.XtraGrid
 				Source.ListChanged -= SourceChanged;
 			}
 			Source = bs;
+			bs.DataSourceChanged += FindParent;
+			bs.DataMemberChanged += FindParent;
+			FindParent(bs, EventArgs.Empty);
 			bs.PositionChanged += SourceMoved;
 			bs.ListChanged += SourceChanged;
 			Grid.DataSource = bs;
+		}
+
+		// A child list (DataSource a BindingSource, DataMember one of its properties) follows the parent's
+		// current item, which Mono's BindingSource does not do by itself: the list is handed on directly.
+		BindingSource parent;
+		string member;
+
+		void FindParent(object sender, EventArgs e)
+		{
+			var bs = (BindingSource)sender;
+			if (bs != Source) return;
+			// Mono clears the DataMember when the designer sets the parent DataSource after it, so it is kept here.
+			if (bs.DataMember != "") member = bs.DataMember;
+			if (!(bs.DataSource is BindingSource p) || member == null) return;
+			if (parent != p)
+			{
+				// after the parent's own change has reached every binding
+				p.ListChanged += (s, a) => { if (IsHandleCreated) BeginInvoke((EventHandler)FollowParent, s, a); else FollowParent(s, a); };
+				p.CurrentChanged += FollowParent;
+			}
+			parent = p;
+		}
+
+		void FollowParent(object sender, EventArgs e)
+		{
+			if (parent.Current == null) return;
+			var list = TypeDescriptor.GetProperties(parent.Current)[member].GetValue(parent.Current);
+			if (Source.DataSource == list) return;
+			Source.DataMember = "";
+			Source.DataSource = list;
 		}
 
 		void SourceMoved(object sender, EventArgs e) { View?.Moved(); }

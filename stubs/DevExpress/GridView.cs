@@ -219,6 +219,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 			var p = Property(fieldName);
 			if (row == null || p == null) return;
 			p.SetValue(row, value);
+			// the written row is posted to its list, as a row added through AddNew is once edited
+			GridControl.Source.EndEdit();
+			(GridControl.Source.List as ICancelAddNew)?.EndNew(rowHandle);
 			Grid.InvalidateRow(rowHandle);
 			UpdateTotalSummary();
 		}

@@ -1,0 +1,146 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace BrisaZa.Tests
+{
+	/// <summary>The application window's jobs, worked through its own handlers.</summary>
+	public class ApplicationJobTests
+	{
+		public ApplicationJobTests() { TestDatabase.Fresh(); }
+
+		private static void Choose(RepositoryItemLookUpEdit item, object sender, object value)
+		{
+			item.RaiseCloseUp(sender, new CloseUpEventArgs(value));
+			item.RaiseClosed(sender, new ClosedEventArgs(PopupCloseMode.Normal));
+		}
+
+		private static void ChooseMotivation(frmLA form, string type)
+		{
+			var le = Ui.Get<LookUpEdit>(form, "leMotivation");
+			le.EditValue = type;
+			Choose(le.Properties, le, type);
+		}
+
+		private static void AddLine(frmLA form, string appType, string faType)
+		{
+			Ui.Click(form, "btnInsert_Click");
+			var gv = Ui.Get<GridView>(form, "gvSDLines");
+			int row = gv.FocusedRowHandle;
+			gv.SetRowCellValue(row, "AppType", appType);
+			Choose(Ui.Get<RepositoryItemLookUpEdit>(form, "leAppType"), gv, appType);
+			gv.SetRowCellValue(row, "FAType", faType);
+			Choose(Ui.Get<RepositoryItemLookUpEdit>(form, "leFAType"), gv, faType);
+		}
+
+		/// <summary>A saved case made as a user makes it: customer C002, hunting, one line.</summary>
+		private static string NewCase()
+		{
+			using (var form = Ui.Show(new frmLA { IsNew = true }))
+			{
+				Ui.Answer(Ui.Pick("C002"));
+				Ui.Click(form, "btnSearchCust_Click");
+				ChooseMotivation(form, "HUNTING");
+				AddLine(form, "NEW LICENCE", "RIFLE");
+				Ui.Answer(Ui.Yes, Ui.Ok);
+				Ui.Click(form, "btnSave_Click");
+				Assert.True(form.bSaved);
+				return form._CaseNumber;
+			}
+		}
+
+		[Fact]
+		public void NewApplication_SavesCaseLinesAndRequiredDocuments()
+		{
+			using (var form = Ui.Show(new frmLA { IsNew = true }))
+			{
+				Assert.Equal("LA1001", form.LegalyArmedNumber);
+				Ui.Answer(Ui.Pick("C002"));
+				Ui.Click(form, "btnSearchCust_Click");
+				ChooseMotivation(form, "HUNTING");
+				Assert.Equal("Occasional hunter", Ui.Get<CheckEdit>(form, "chkM1").Text);
+				Assert.Equal("Dedicated hunter", Ui.Get<CheckEdit>(form, "chkM2").Text);
+
+				Ui.Answer(Ui.Ok);
+				Ui.Click(form, "btnSave_Click");
+				Assert.False(form.bSaved);
+
+				AddLine(form, "NEW LICENCE", "RIFLE");
+				Assert.Equal(1920.0, Ui.Get<GridView>(form, "gvSDLines").GetRowCellValue(0, "Total"));
+				Ui.Answer(Ui.Yes, Ui.Ok);
+				Ui.Click(form, "btnSave_Click");
+				Assert.True(form.bSaved);
+			}
+			using (var db = new LADataContext())
+			{
+				var saved = db.LegalyArmeds.Single(c => c.CaseNumber == "LA1001");
+				Assert.Equal("C002", saved.CustomerNumber);
+				Assert.Equal("HUNTING", saved.Type);
+				var line = saved.LegallyArmedLines.Single();
+				Assert.Equal(new object[] { "NEW LICENCE", 1500.0, "RIFLE", 420.0, 1920.0 }, new object[] { line.AppType, line.AppCost, line.FAType, line.FATypeCost, line.Total });
+				// GENERAL is always required; of HUNTING only the ticked first option counts.
+				Assert.Equal(new[] { "Certified copy of ID", "Hunting permits", "Proof of address" },
+					db.LegallyArmedSuppDocuments.Where(d => d.CaseNumber == "LA1001").Select(d => d.DocName).OrderBy(n => n).ToArray());
+			}
+		}
+
+		[Fact]
+		public void NewApplication_ClosedUnsavedHandsItsNumberBack()
+		{
+			using (var form = Ui.Show(new frmLA { IsNew = true }))
+			{
+				Ui.Answer(Ui.Yes);
+				Ui.Click(form, "btnCloseCustForm_Click");
+			}
+			using (var form = Ui.Show(new frmLA { IsNew = true }))
+				Assert.Equal("LA1001", form.LegalyArmedNumber);
+		}
+
+		[Fact]
+		public void OpenApplication_IsWorkedToClosedAndInvoiced()
+		{
+			var number = NewCase();
+			using (var form = Ui.Show(new frmLA { IsNew = false, bSaved = true, _CaseNumber = number }))
+			{
+				Ui.Get<MemoEdit>(form, "meNewNote").Text = "Called the client";
+				Ui.Answer(Ui.Yes);
+				Ui.Click(form, "btnNewNote_Click");
+
+				var status = Ui.Get<LookUpEdit>(form, "leStatus");
+				status.EditValue = "SUBMITTED";
+				Choose(status.Properties, status, "SUBMITTED");
+
+				Ui.Answer(Ui.Pick("MDLAMINI"));
+				Ui.Click(form, "btnAssignMotivator_Click");
+
+				AddLine(form, "RENEWAL", "HANDGUN");
+				Ui.Click(form, "btnUpdate_Click");
+
+				Ui.Answer(Ui.Yes);
+				Ui.Click(form, "btnMotivationCompleted_Click");
+				Ui.Answer(Ui.Yes);
+				Ui.Click(form, "btnCloseApp_Click");
+				Assert.True(Ui.Get<SimpleButton>(form, "btnnewInvoice").Enabled);
+
+				Ui.Answer(f => ((Button)f.AcceptButton).PerformClick());
+				Ui.Click(form, "btnnewInvoice_Click");
+				Assert.True(Ui.Get<SimpleButton>(form, "btnInvoice").Enabled);
+			}
+			using (var db = new LADataContext())
+			{
+				var c = db.LegalyArmeds.Single(x => x.CaseNumber == number);
+				Assert.Contains("NOTE : Added By", c.Notes);
+				Assert.Contains("Update Status : SUBMITTED", c.Notes);
+				Assert.Equal(new object[] { "SUBMITTED", "MDLAMINI", true, true, true }, new object[] { c.Status, c.Motivator, c.WIP, c.Motivate, c.Closed });
+				Assert.Equal(2, c.LegallyArmedLines.Count);
+				Assert.StartsWith("INV", c.InvoiceNumber);
+				Assert.Equal(1920.0 + 1450.0, db.ExecuteQuery<double>("SELECT Amount FROM Invoices WHERE InvoiceNumber = {0}", c.InvoiceNumber).Single());
+			}
+		}
+	}
+}

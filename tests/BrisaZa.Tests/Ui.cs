@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace BrisaZa.Tests
+{
+	/// <summary>
+	/// Works the windows as a user does: calls the handlers their buttons are wired to, and answers
+	/// the modal windows they open, in order. Forms need an X display (xvfb-run).
+	/// </summary>
+	public static class Ui
+	{
+		private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+		private static readonly HashSet<Form> answered = new HashSet<Form>();
+		private static Timer timer;
+
+		public static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;
+		public static readonly Action<Form> Ok = f => f.DialogResult = DialogResult.OK;
+		public static readonly Action<Form> Cancel = f => f.DialogResult = DialogResult.Cancel;
+
+		/// <summary>The modal windows seen so far, by type name, in the order they opened.</summary>
+		public static readonly List<string> Seen = new List<string>();
+
+		public static void Answer(params Action<Form>[] steps)
+		{
+			foreach (var step in steps) answers.Enqueue(step);
+			if (timer != null) return;
+			timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
+				if (form == null) return;
+				answered.Add(form);
+				Seen.Add(form.GetType().Name);
+				if (answers.Count > 0) answers.Dequeue()(form);
+				else form.Close();
+			};
+			timer.Start();
+		}
+
+		/// <summary>Picks the row of the window's list that shows the text, then presses its accept button.</summary>
+		public static Action<Form> Pick(string text)
+		{
+			return f =>
+			{
+				var grid = All(f).OfType<DataGridView>().First();
+				var row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == text));
+				grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+				((Button)f.AcceptButton).PerformClick();
+			};
+		}
+
+		/// <summary>Types the text into the window's first text box and presses its accept button.</summary>
+		public static Action<Form> Type(string text)
+		{
+			return f =>
+			{
+				All(f).OfType<TextBox>().First().Text = text;
+				((Button)f.AcceptButton).PerformClick();
+			};
+		}
+
+		public static IEnumerable<Control> All(Control parent)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				yield return c;
+				foreach (var child in All(c)) yield return child;
+			}
+		}
+
+		public static T Show<T>(T form) where T : Form
+		{
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		public static void Click(object target, string handler, EventArgs e = null)
+		{
+			var method = target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+			method.Invoke(target, new object[] { target, e ?? (method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null) });
+			Application.DoEvents();
+		}
+
+		public static T Get<T>(object target, string field)
+		{
+			return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+		}
+	}
+}
