@@ -82,6 +82,8 @@ namespace DevExpress.XtraGrid
 			set
 			{
 				dataSource = value;
+				// unbound first: Mono's DataGridView fails when a shorter list arrives under a later current row
+				Grid.DataSource = null;
 				if (!(value is BindingSource)) own.DataSource = value;
 				Bind(value as BindingSource ?? own);
 				Rebuild();

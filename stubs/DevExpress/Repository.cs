@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors.Repository
 		public bool AllowFocused { get; set; } = true;
 		public string NullText { get; set; } = "";
 		public FormatInfo DisplayFormat { get; } = new FormatInfo();
-		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
 		public bool UseReadOnlyAppearance { get; set; } = true;
 		public bool ReadOnly { get { return readOnly; } set { readOnly = value; Owner?.OnPropertiesChanged(); } }

@@ -15,25 +15,36 @@ namespace BrisaZa.Tests
 		private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
 		private static readonly HashSet<Form> answered = new HashSet<Form>();
 		private static Timer timer;
+		private static System.Threading.Thread timerThread;
 
 		public static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;
 		public static readonly Action<Form> Ok = f => f.DialogResult = DialogResult.OK;
 		public static readonly Action<Form> Cancel = f => f.DialogResult = DialogResult.Cancel;
 
-		/// <summary>The modal windows seen so far, by type name, in the order they opened.</summary>
+		/// <summary>The modal windows seen so far, in the order they opened: a message by its text, a plain form by its caption, others by type name.</summary>
 		public static readonly List<string> Seen = new List<string>();
 
 		public static void Answer(params Action<Form>[] steps)
 		{
 			foreach (var step in steps) answers.Enqueue(step);
-			if (timer != null) return;
+			Watch();
+		}
+
+		/// <summary>A modal window nobody answers is closed, so that a test never hangs.</summary>
+		private static void Watch()
+		{
+			if (timer != null && timerThread == System.Threading.Thread.CurrentThread) return;
+			timer?.Dispose();
+			timerThread = System.Threading.Thread.CurrentThread;
 			timer = new Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
 			{
 				var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
 				if (form == null) return;
 				answered.Add(form);
-				Seen.Add(form.GetType().Name);
+				// Mono's message box keeps its text in msgbox_text.
+				var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form);
+				Seen.Add(text as string ?? (form.GetType() == typeof(Form) ? form.Text : form.GetType().Name));
 				if (answers.Count > 0) answers.Dequeue()(form);
 				else form.Close();
 			};
@@ -73,6 +84,7 @@ namespace BrisaZa.Tests
 
 		public static T Show<T>(T form) where T : Form
 		{
+			Watch();
 			form.Show();
 			Application.DoEvents();
 			return form;
