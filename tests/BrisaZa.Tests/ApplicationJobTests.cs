@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -140,6 +143,68 @@ namespace BrisaZa.Tests
 				Assert.Equal(2, c.LegallyArmedLines.Count);
 				Assert.StartsWith("INV", c.InvoiceNumber);
 				Assert.Equal(1920.0 + 1450.0, db.ExecuteQuery<double>("SELECT Amount FROM Invoices WHERE InvoiceNumber = {0}", c.InvoiceNumber).Single());
+			}
+		}
+
+		private static string Picture()
+		{
+			var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			using (var bitmap = new Bitmap(8, 8)) bitmap.Save(file, ImageFormat.Png);
+			return file;
+		}
+
+		[Fact]
+		public void SupportiveDocuments_UploadedScannedReplacedViewedAndPrinted()
+		{
+			var number = NewCase();
+			string first = Picture(), second = Picture();
+			using (var form = Ui.Show(new frmLA { IsNew = false, bSaved = true, _CaseNumber = number }))
+			{
+				var docs = Ui.Get<GridView>(form, "gvSDocs");
+				var press = new ButtonPressedEventArgs(null);
+				docs.FocusedRowHandle = 0;
+				Ui.Answer(Ui.Cancel, Ui.Type(first));
+				Ui.Click(form, "bbtnUpLoad_ButtonClick", press);
+				var firstId = (Guid)docs.GetRowCellValue(0, "DocID");
+				Ui.Answer(Ui.Yes, Ui.Cancel, Ui.Type(second));
+				Ui.Click(form, "bbtnUpLoad_ButtonClick", press);
+				docs.FocusedRowHandle = 1;
+				Ui.Answer(Ui.Cancel, Ui.Type(first));
+				Ui.Click(form, "bbtnScan_ButtonClick", press);
+
+				Ui.Seen.Clear();
+				Ui.Answer(Ui.Cancel, Ui.Cancel);
+				Ui.Click(form, "bbtnView_ButtonClick", press);
+				Ui.Click(form, "bbtnPringSDList_Click");
+				Assert.Equal(new[] { "frmIMGViewer", "Preview" }, Ui.Seen);
+
+				using (var db = new LADataContext())
+				{
+					var stored = db.LegallyArmedSuppDocuments.Where(d => d.CaseNumber == number).OrderBy(d => d.ID).ToList();
+					Assert.Equal(new[] { true, true, false }, stored.Select(d => d.Received).ToArray());
+					Assert.NotEqual(firstId, stored[0].DocID.Value);
+					Assert.Equal(File.ReadAllBytes(second), MelvinixDMS.FileDMS.GetItem(stored[0].DocID.Value).FileData);
+					Assert.Equal(0, db.ExecuteQuery<int>("SELECT COUNT(*) FROM Files WHERE Id = {0}", firstId.ToString()).Single());
+				}
+			}
+		}
+
+		[Fact]
+		public void TaskAndDocumentPreview_FromASavedApplication()
+		{
+			var number = NewCase();
+			using (var form = Ui.Show(new frmLA { IsNew = false, bSaved = true, _CaseNumber = number }))
+			{
+				Ui.Click(form, "btnNewTask_Click");
+				var task = Application.OpenForms.OfType<MelvinixTasks.frmTask>().Single();
+				Ui.Click(task, "btnSave_Click");
+				using (var db = new LADataContext())
+					Assert.Equal("CUST/C002", db.ExecuteQuery<string>("SELECT CustSupNumber FROM Tasks WHERE TransactionNumber = {0}", number).Single());
+
+				Ui.Seen.Clear();
+				Ui.Answer(Ui.Cancel);
+				Ui.Click(form, "btnPreview_Click");
+				Assert.Equal(new[] { "Preview" }, Ui.Seen);
 			}
 		}
 	}

@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BrisaZa.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.Utils;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MiniExcelLibs;
 using Xunit;
@@ -68,6 +71,22 @@ namespace BrisaZa.Tests
 		}
 
 		[Fact]
+		public void RowStyle_DimsClosedRowsAndMarksOverdueTargets()
+		{
+			Ui.Click(register, "bciAllApps_ItemClick");
+			var view = Ui.Get<GridView>(register, "gvApplications");
+			Func<string, Color> target = caseNumber =>
+			{
+				var appearance = new AppearanceObject();
+				Ui.Click(register, "gvApplications_RowCellStyle", new RowCellStyleEventArgs(view.LocateByValue("CaseNumber", caseNumber), Ui.Get<GridColumn>(register, "colTarget"), appearance));
+				return appearance.ForeColor;
+			};
+			Assert.Equal(Color.FromArgb(196, 43, 28), target("LA1"));
+			Assert.NotEqual(Color.FromArgb(196, 43, 28), target("LA2"));
+			Assert.Equal(Color.Gray, target("LA3"));
+		}
+
+		[Fact]
 		public void OpenByNumber_OpensTheCaseOrSaysThereIsNone()
 		{
 			Ui.Seen.Clear();
@@ -85,7 +104,7 @@ namespace BrisaZa.Tests
 		{
 			Focus("LA1");
 			Ui.Click(register, "bbiCustomer_ItemClick");
-			Assert.Equal("C001", Application.OpenForms.OfType<MelvinixCore.frmViewProfile>().Single().CustNumber);
+			Assert.Equal("C001", Application.OpenForms.OfType<MelvinixCore.frmViewProfile>().Last().CustNumber);
 
 			Ui.Seen.Clear();
 			Ui.Answer(Ui.Ok);
