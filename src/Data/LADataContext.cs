@@ -1,15 +1,18 @@
 /*
  * LINQ to SQL mapping of the licence case tables. The default constructor opens the connection named
- * "LegallyArmed" in App.config through its provider (SQL Server on a site). Plain properties are
- * tracked by snapshot; a case's lines and the lines' and documents' parent references are associations
+ * "LegallyArmed" in App.config through its provider (SQL Server on a site). Properties are
+ * tracked by snapshot (a case also raises PropertyChanged); its lines and the lines' and documents' parent references are associations
  * on CaseNumber, so lines added to LegallyArmedLines are inserted with their case.
  */
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
+using System.Runtime.CompilerServices;
 
 namespace BrisaZa
 {
@@ -38,8 +41,30 @@ namespace BrisaZa
 		public Table<Parameter> Parameters { get { return GetTable<Parameter>(); } }
 	}
 
+	/// <summary>
+	/// Raises PropertyChanged for each column set, as the LINQ to SQL designer's entities do, so that a
+	/// value the code sets on a bound case shows at once.
+	/// </summary>
+	public abstract class NotifyingEntity : INotifyPropertyChanged
+	{
+		private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		protected T Get<T>([CallerMemberName] string name = null)
+		{
+			object value;
+			return values.TryGetValue(name, out value) ? (T)value : default(T);
+		}
+
+		protected void Set(object value, [CallerMemberName] string name = null)
+		{
+			values[name] = value;
+			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+		}
+	}
+
 	[Table(Name = "dbo.LegalyArmed")]
-	public class LegalyArmed
+	public class LegalyArmed : NotifyingEntity
 	{
 		private EntitySet<LegallyArmedLine> _LegallyArmedLines;
 
@@ -48,42 +73,42 @@ namespace BrisaZa
 			_LegallyArmedLines = new EntitySet<LegallyArmedLine>(l => l.LegalyArmed = this, l => l.LegalyArmed = null);
 		}
 
-		[Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-		[Column] public string CaseNumber { get; set; }
-		[Column] public string LegalyArmedNumber { get; set; }
-		[Column] public string CustomerNumber { get; set; }
-		[Column] public string CustomerName { get; set; }
-		[Column] public string Client { get; set; }
-		[Column] public string IDNumber { get; set; }
-		[Column] public string Address1 { get; set; }
-		[Column] public string Address2 { get; set; }
-		[Column] public string Address3 { get; set; }
-		[Column] public string Address4 { get; set; }
-		[Column] public string AddressCode { get; set; }
-		[Column] public string Type { get; set; }
-		[Column] public string Status { get; set; }
-		[Column] public string Motivator { get; set; }
-		[Column] public string OpenedBy { get; set; }
-		[Column] public string InvoiceNumber { get; set; }
-		[Column] public string Notes { get; set; }
-		[Column] public string MT1Descr { get; set; }
-		[Column] public string MT2Descr { get; set; }
-		[Column] public bool Opened { get; set; }
-		[Column] public bool WIP { get; set; }
-		[Column] public bool Motivate { get; set; }
-		[Column] public bool Closed { get; set; }
-		[Column] public bool MTCheck1 { get; set; }
-		[Column] public bool MTCheck2 { get; set; }
-		[Column] public DateTime? DateOpened { get; set; }
-		[Column] public DateTime? TargetDate { get; set; }
-		[Column] public DateTime? StatusDate { get; set; }
-		[Column] public DateTime? DateToMotivator { get; set; }
-		[Column] public DateTime? DateClosed { get; set; }
-		[Column] public int? Handguns { get; set; }
-		[Column] public int? Rifles { get; set; }
-		[Column] public int? Shotguns { get; set; }
-		[Column] public int? Restricted { get; set; }
-		[Column] public int? Other { get; set; }
+		[Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get { return Get<int>(); } set { Set(value); } }
+		[Column] public string CaseNumber { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string LegalyArmedNumber { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string CustomerNumber { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string CustomerName { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Client { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string IDNumber { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Address1 { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Address2 { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Address3 { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Address4 { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string AddressCode { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Type { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Status { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Motivator { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string OpenedBy { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string InvoiceNumber { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string Notes { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string MT1Descr { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string MT2Descr { get { return Get<string>(); } set { Set(value); } }
+		[Column] public bool Opened { get { return Get<bool>(); } set { Set(value); } }
+		[Column] public bool WIP { get { return Get<bool>(); } set { Set(value); } }
+		[Column] public bool Motivate { get { return Get<bool>(); } set { Set(value); } }
+		[Column] public bool Closed { get { return Get<bool>(); } set { Set(value); } }
+		[Column] public bool MTCheck1 { get { return Get<bool>(); } set { Set(value); } }
+		[Column] public bool MTCheck2 { get { return Get<bool>(); } set { Set(value); } }
+		[Column] public DateTime? DateOpened { get { return Get<DateTime?>(); } set { Set(value); } }
+		[Column] public DateTime? TargetDate { get { return Get<DateTime?>(); } set { Set(value); } }
+		[Column] public DateTime? StatusDate { get { return Get<DateTime?>(); } set { Set(value); } }
+		[Column] public DateTime? DateToMotivator { get { return Get<DateTime?>(); } set { Set(value); } }
+		[Column] public DateTime? DateClosed { get { return Get<DateTime?>(); } set { Set(value); } }
+		[Column] public int? Handguns { get { return Get<int?>(); } set { Set(value); } }
+		[Column] public int? Rifles { get { return Get<int?>(); } set { Set(value); } }
+		[Column] public int? Shotguns { get { return Get<int?>(); } set { Set(value); } }
+		[Column] public int? Restricted { get { return Get<int?>(); } set { Set(value); } }
+		[Column] public int? Other { get { return Get<int?>(); } set { Set(value); } }
 
 		[Association(Storage = "_LegallyArmedLines", ThisKey = "CaseNumber", OtherKey = "CaseNumber")]
 		public EntitySet<LegallyArmedLine> LegallyArmedLines

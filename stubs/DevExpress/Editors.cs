@@ -15,6 +15,17 @@ namespace DevExpress.XtraEditors
 	{
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 		public new AutoScaleMode AutoScaleMode { get; set; }
+
+		// a dialog that disposes itself from its own handler is closed first, as under .NET (Mono would leave its owner disabled)
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && Modal && Visible)
+			{
+				Close();
+				return;
+			}
+			base.Dispose(disposing);
+		}
 	}
 
 	public class XtraUserControl : UserControl
@@ -62,7 +73,25 @@ namespace DevExpress.XtraEditors
 			{
 				var b = e.Element as Binding;
 				if (b != null) { b.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged; b.DataSourceNullValue = null; }
+				if (b?.DataSource is BindingSource bs) Follow(bs, b);
 			};
+		}
+
+		// a value the code sets on the bound item shows at once, as .NET's binding does (Mono's does not)
+		static void Follow(BindingSource bs, Binding b)
+		{
+			INotifyPropertyChanged item = null;
+			PropertyChangedEventHandler changed = (s, e) => { if (e.PropertyName == b.BindingMemberInfo.BindingField) b.ReadValue(); };
+			EventHandler hook = (s, e) =>
+			{
+				if (item != null) item.PropertyChanged -= changed;
+				// the current item, read without Current, which Mono's BindingSource throws from while its list changes
+				item = (bs.Count > 0 ? bs.List[Math.Max(0, Math.Min(bs.Position, bs.Count - 1))] : null) as INotifyPropertyChanged;
+				if (item != null) item.PropertyChanged += changed;
+			};
+			bs.CurrentChanged += hook;
+			bs.ListChanged += (s, e) => hook(s, e);
+			hook(bs, EventArgs.Empty);
 		}
 		protected virtual RepositoryItem CreateProperties() { return new RepositoryItemTextEdit(); }
 		public RepositoryItem Properties => properties;

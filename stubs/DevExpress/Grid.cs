@@ -134,6 +134,7 @@ namespace DevExpress.XtraGrid
 			if (Source.DataSource == list) return;
 			Source.DataMember = "";
 			Source.DataSource = list;
+			Rebuild();
 		}
 
 		void SourceMoved(object sender, EventArgs e) { View?.Moved(); }
