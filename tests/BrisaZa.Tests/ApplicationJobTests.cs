@@ -123,6 +123,10 @@ namespace BrisaZa.Tests
 
 				AddLine(form, "RENEWAL", "HANDGUN");
 				Ui.Click(form, "btnUpdate_Click");
+				using (var db = new LADataContext())
+					Assert.Equal(2, db.LegallyArmedLines.Count(l => l.CaseNumber == number));
+				Ui.Get<GridView>(form, "gvSDLines").FocusedRowHandle = 1;
+				Ui.Click(form, "btnRemove_Click");
 
 				Ui.Answer(Ui.Yes);
 				Ui.Click(form, "btnMotivationCompleted_Click");
@@ -140,9 +144,28 @@ namespace BrisaZa.Tests
 				Assert.Contains("NOTE : Added By", c.Notes);
 				Assert.Contains("Update Status : SUBMITTED", c.Notes);
 				Assert.Equal(new object[] { "SUBMITTED", "MDLAMINI", true, true, true }, new object[] { c.Status, c.Motivator, c.WIP, c.Motivate, c.Closed });
-				Assert.Equal(2, c.LegallyArmedLines.Count);
+				Assert.Equal("NEW LICENCE", c.LegallyArmedLines.Single().AppType);
 				Assert.StartsWith("INV", c.InvoiceNumber);
-				Assert.Equal(1920.0 + 1450.0, db.ExecuteQuery<double>("SELECT Amount FROM Invoices WHERE InvoiceNumber = {0}", c.InvoiceNumber).Single());
+				Assert.Equal(1920.0, db.ExecuteQuery<double>("SELECT Amount FROM Invoices WHERE InvoiceNumber = {0}", c.InvoiceNumber).Single());
+			}
+		}
+
+		[Fact]
+		public void Invoice_NumberStoredOnlyWhenTheInvoiceIsSaved()
+		{
+			var number = NewCase();
+			using (var form = Ui.Show(new frmLA { IsNew = false, bSaved = true, _CaseNumber = number }))
+			{
+				Ui.Answer(Ui.Yes);
+				Ui.Click(form, "btnCloseApp_Click");
+				Ui.Answer(Ui.Cancel);
+				Ui.Click(form, "btnnewInvoice_Click");
+				Assert.True(Ui.Get<SimpleButton>(form, "btnnewInvoice").Enabled);
+			}
+			using (var db = new LADataContext())
+			{
+				Assert.Equal("", db.LegalyArmeds.Single(c => c.CaseNumber == number).InvoiceNumber);
+				Assert.Empty(db.ExecuteQuery<string>("SELECT InvoiceNumber FROM Invoices"));
 			}
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrisaZa.Classes;
 using Xunit;
@@ -13,26 +12,16 @@ namespace BrisaZa.Tests
 	/// </summary>
 	public class SetupWindowsTests
 	{
-		private static T Field<T>(Form form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-		}
-
-		private static void Click(Form form, string handler)
-		{
-			form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-		}
-
 		[Fact]
 		public void AppTypesStoresPriceEditedInGrid()
 		{
 			TestDatabase.Fresh();
 			using (var form = new frmLaAppTypesN())
 			{
-				form.Show();
-				var type = (LAApplicationType)Field<BindingSource>(form, "bsLAApplicationType")[0];
-				Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAppTypes").SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colAppPrice"), 1999.5);
-				Click(form, "btnSave_Click");
+				Ui.Show(form);
+				var type = (LAApplicationType)Ui.Get<BindingSource>(form, "bsLAApplicationType")[0];
+				Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAppTypes").SetRowCellValue(0, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "colAppPrice"), 1999.5);
+				Ui.Click(form, "btnSave_Click");
 				Assert.Equal(1999.5, LA.GetAppType(type.LAAppType).AppPrice);
 			}
 		}
@@ -43,15 +32,15 @@ namespace BrisaZa.Tests
 			TestDatabase.Fresh();
 			using (var form = new frmLaFATypesN())
 			{
-				form.Show();
-				var bs = Field<BindingSource>(form, "bsLAFAType");
+				Ui.Show(form);
+				var bs = Ui.Get<BindingSource>(form, "bsLAFAType");
 				var first = ((LAFAType)bs[0]).FAType;
-				Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFATypes").SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colCost"), 111.0);
-				Click(form, "btnAdd_Click");
+				Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFATypes").SetRowCellValue(0, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "colCost"), 111.0);
+				Ui.Click(form, "btnAdd_Click");
 				var added = (LAFAType)bs.Current;
 				added.FAType = "AIR RIFLE";
 				added.Cost = 75;
-				Click(form, "btnSave_Click");
+				Ui.Click(form, "btnSave_Click");
 				Assert.Equal(111, LA.GetFAType(first).Cost);
 				Assert.Equal(75, LA.GetFAType("AIR RIFLE").Cost);
 			}
@@ -66,18 +55,18 @@ namespace BrisaZa.Tests
 				option = db.LASupportiveDocs.GroupBy(x => x.MotivationTypeOptionID).First(g => g.Count() == 2).Key.Value;
 			using (var form = new frmLaSupportiveDocsN())
 			{
-				form.Show();
+				Ui.Show(form);
 				using (var db = new LADataContext())
-					Field<DevExpress.XtraEditors.LookUpEdit>(form, "leMotivationType").EditValue = db.LAMotivationTypeOptions.Single(x => x.ID == option).MotivationTypeID;
-				Field<DevExpress.XtraEditors.LookUpEdit>(form, "leOption").EditValue = option;
-				var bs = Field<BindingSource>(form, "bsLASupportiveDoc");
+					Ui.Get<DevExpress.XtraEditors.LookUpEdit>(form, "leMotivationType").EditValue = db.LAMotivationTypeOptions.Single(x => x.ID == option).MotivationTypeID;
+				Ui.Get<DevExpress.XtraEditors.LookUpEdit>(form, "leOption").EditValue = option;
+				var bs = Ui.Get<BindingSource>(form, "bsLASupportiveDoc");
 				Assert.Equal(2, bs.Count);
 				((LASupportiveDoc)bs[0]).DocName = "Renamed";
 				bs.Position = 1;
-				Click(form, "btnRemove_Click");
-				Click(form, "btnAdd_Click");
+				Ui.Click(form, "btnRemove_Click");
+				Ui.Click(form, "btnAdd_Click");
 				((LASupportiveDoc)bs.Current).DocName = "Added";
-				Click(form, "btnSave_Click");
+				Ui.Click(form, "btnSave_Click");
 			}
 			using (var db = new LADataContext())
 				Assert.Equal(new[] { "Added", "Renamed" }, db.LASupportiveDocs.Where(x => x.MotivationTypeOptionID == option).Select(x => x.DocName).OrderBy(x => x).ToArray());
@@ -98,11 +87,11 @@ namespace BrisaZa.Tests
 			}
 			using (var form = new frmLaSalesReportN())
 			{
-				form.Show();
-				Field<DevExpress.XtraEditors.DateEdit>(form, "dteFrom").EditValue = new DateTime(2024, 3, 1);
-				Field<DevExpress.XtraEditors.DateEdit>(form, "dteTo").EditValue = new DateTime(2024, 3, 31);
-				Click(form, "btnShow_Click");
-				var rows = Field<BindingSource>(form, "bsLASales").List.Cast<LA.LASales>().ToList();
+				Ui.Show(form);
+				Ui.Get<DevExpress.XtraEditors.DateEdit>(form, "dteFrom").EditValue = new DateTime(2024, 3, 1);
+				Ui.Get<DevExpress.XtraEditors.DateEdit>(form, "dteTo").EditValue = new DateTime(2024, 3, 31);
+				Ui.Click(form, "btnShow_Click");
+				var rows = Ui.Get<BindingSource>(form, "bsLASales").List.Cast<LA.LASales>().ToList();
 				Assert.Equal(new[] { "INV1", "CN1" }, rows.Select(x => x.TransactionNumber));
 				Assert.Equal(2000, rows.Sum(x => x.Amount));
 				Assert.Equal("LA1001", rows[0].LegalyArmedNumber);
