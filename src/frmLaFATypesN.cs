@@ -31,6 +31,7 @@ namespace BrisaZa
         {
             bsLAFAType.EndEdit();
             db.SubmitChanges();
+            bsLAFAType.ResetBindings(false);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

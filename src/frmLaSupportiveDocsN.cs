@@ -61,6 +61,7 @@ namespace BrisaZa
         {
             bsLASupportiveDoc.EndEdit();
             db.SubmitChanges();
+            bsLASupportiveDoc.ResetBindings(false);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

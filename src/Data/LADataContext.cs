@@ -1,7 +1,7 @@
 /*
  * LINQ to SQL mapping of the licence case tables. The default constructor opens the connection named
  * "LegallyArmed" in App.config through its provider (SQL Server on a site). Properties are
- * tracked by snapshot (a case also raises PropertyChanged); its lines and the lines' and documents' parent references are associations
+ * tracked by snapshot (a case and a document also raise PropertyChanged); its lines and the lines' and documents' parent references are associations
  * on CaseNumber, so lines added to LegallyArmedLines are inserted with their case.
  */
 using System;
@@ -158,16 +158,16 @@ namespace BrisaZa
 	}
 
 	[Table(Name = "dbo.LegallyArmedSuppDocuments")]
-	public class LegallyArmedSuppDocument
+	public class LegallyArmedSuppDocument : NotifyingEntity
 	{
 		private EntityRef<LegalyArmed> _LegalyArmed;
 
-		[Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get; set; }
-		[Column] public string CaseNumber { get; set; }
-		[Column] public Guid? DocID { get; set; }
-		[Column] public string DocName { get; set; }
-		[Column] public string DocType { get; set; }
-		[Column] public bool Received { get; set; }
+		[Column(IsPrimaryKey = true, IsDbGenerated = true)] public int ID { get { return Get<int>(); } set { Set(value); } }
+		[Column] public string CaseNumber { get { return Get<string>(); } set { Set(value); } }
+		[Column] public Guid? DocID { get { return Get<Guid?>(); } set { Set(value); } }
+		[Column] public string DocName { get { return Get<string>(); } set { Set(value); } }
+		[Column] public string DocType { get { return Get<string>(); } set { Set(value); } }
+		[Column] public bool Received { get { return Get<bool>(); } set { Set(value); } }
 
 		[Association(Storage = "_LegalyArmed", ThisKey = "CaseNumber", OtherKey = "CaseNumber", IsForeignKey = true)]
 		public LegalyArmed LegalyArmed

@@ -127,6 +127,8 @@ namespace DevExpress.XtraEditors
 		protected virtual void ShowValue() { }
 		protected internal virtual void OnPropertiesChanged() { }
 		protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
+		// Mono lays out a plain Control's docked children before their handles exist and keeps a text box at one line's height
+		protected override void OnCreateControl() { base.OnCreateControl(); PerformLayout(); }
 
 		protected void Host(Control inner)
 		{
@@ -304,7 +306,10 @@ namespace DevExpress.XtraEditors
 		public DateEdit()
 		{
 			Host(picker);
-			picker.ValueChanged += (s, e) => SetFromUser(picker.Checked ? (object)picker.Value.Date : null);
+			EventHandler take = (s, e) => SetFromUser(picker.Checked ? (object)picker.Value.Date : null);
+			picker.ValueChanged += take;
+			// Mono raises no ValueChanged when the check box is ticked or cleared
+			picker.MouseUp += (s, e) => take(s, e);
 		}
 		protected override RepositoryItem CreateProperties() { return new RepositoryItemDateEdit(); }
 		public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;

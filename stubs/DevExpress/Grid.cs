@@ -137,11 +137,22 @@ namespace DevExpress.XtraGrid
 			Rebuild();
 		}
 
-		void SourceMoved(object sender, EventArgs e) { View?.Moved(); }
+		void SourceMoved(object sender, EventArgs e) { View?.Moved(); Watch(); }
+
+		// a value the code sets on the current item shows at once (Mono's BindingSource does not report it for a plain list)
+		INotifyPropertyChanged watched;
+		void Watch()
+		{
+			if (watched != null) watched.PropertyChanged -= ItemChanged;
+			watched = (Source.Position >= 0 && Source.Position < Source.Count ? Source.List[Source.Position] : null) as INotifyPropertyChanged;
+			if (watched != null) watched.PropertyChanged += ItemChanged;
+		}
+		void ItemChanged(object sender, PropertyChangedEventArgs e) { Grid.Invalidate(); Footer.Invalidate(); }
 
 		void SourceChanged(object sender, ListChangedEventArgs e)
 		{
 			Footer.Invalidate();
+			Watch();
 			// a row added through the BindingSource (AddNew) takes the focus
 			if (e.ListChangedType == ListChangedType.ItemAdded) Source.Position = e.NewIndex;
 			if (e.ListChangedType == ListChangedType.Reset) View?.Moved();

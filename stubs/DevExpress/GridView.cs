@@ -277,7 +277,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		static string Header(GridColumn column)
 		{
-			return !column.OptionsColumn.ShowCaption ? "" : string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
+			// a column without a caption is headed by its field name in words ("_DateOpened": "Date Opened")
+			return !column.OptionsColumn.ShowCaption ? "" : string.IsNullOrEmpty(column.Caption)
+				? System.Text.RegularExpressions.Regex.Replace(column.FieldName.Replace('_', ' '), "(?<=[a-z])(?=[A-Z])", " ").Trim() : column.Caption;
 		}
 
 		string DisplayText(int rowHandle, GridColumn column)
@@ -447,6 +449,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 			int h = first;
 			using (var font = new Font("Arial", 8f))
 			using (var bold = new Font(font, FontStyle.Bold))
+			// a cell's text is cut at its column's edge, not wrapped over the next row
+			using (var cell = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter })
 			{
 				float y = bounds.Top, height = font.GetHeight(g) + 4;
 				Action<Func<GridColumn, string>, Font> line = (text, f) =>
@@ -454,7 +458,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 					float x = bounds.Left;
 					foreach (var column in columns)
 					{
-						g.DrawString(text(column), f, Brushes.Black, new RectangleF(x, y, column.Width * scale - 2, height));
+						g.DrawString(text(column), f, Brushes.Black, new RectangleF(x, y, column.Width * scale - 2, height), cell);
 						x += column.Width * scale;
 					}
 					y += height;

@@ -89,7 +89,17 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
 	{
 		object dataSource;
-		public object DataSource { get { return dataSource; } set { dataSource = value; Owner?.OnPropertiesChanged(); } }
+		public object DataSource
+		{
+			get { return dataSource; }
+			set
+			{
+				dataSource = value;
+				// the list is filled as its rows change: Mono sizes the drop-down before raising DropDown
+				if (value is IBindingList rows) rows.ListChanged += (s, e) => Owner?.OnPropertiesChanged();
+				Owner?.OnPropertiesChanged();
+			}
+		}
 		public string DisplayMember { get; set; }
 		public string ValueMember { get; set; }
 		public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();

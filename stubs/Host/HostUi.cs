@@ -24,7 +24,7 @@ namespace MelvinixCore
 			for (int i = 0; i < captionValue.Length; i += 2)
 			{
 				table.Controls.Add(new Label { Text = captionValue[i] + ":", AutoSize = true, Font = new Font(form.Font, FontStyle.Bold) });
-				table.Controls.Add(captionValue[i + 1] as Control ?? new Label { Text = System.Convert.ToString(captionValue[i + 1]), AutoSize = true });
+				table.Controls.Add(captionValue[i + 1] as Control ?? new Label { Text = System.Convert.ToString(captionValue[i + 1]), AutoSize = true, UseMnemonic = false });
 			}
 			form.Controls.Add(table);
 			return table;
