@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
@@ -58,6 +59,9 @@ namespace DevExpress.XtraGrid
 			Grid.KeyDown += (s, e) => mainView?.RaiseKeyDown(e);
 			Grid.DoubleClick += (s, e) => mainView?.RaiseDoubleClick(e);
 			Grid.DataError += (s, e) => e.ThrowException = false;
+			Grid.DataSourceChanged += WrapGridHandler;
+			Grid.BindingContextChanged += WrapGridHandler;
+			Grid.DataBindingComplete += WrapGridHandler;
 			Grid.Leave += (s, e) => { Source.EndEdit(); (Source.List as ICancelAddNew)?.EndNew(Source.Position); };
 			Footer.Paint += (s, e) => View?.PaintFooter(e.Graphics);
 			Picker.SelectionChangeCommitted += (s, e) => View?.Picked();
@@ -104,6 +108,30 @@ namespace DevExpress.XtraGrid
 			bs.PositionChanged += SourceMoved;
 			bs.ListChanged += SourceChanged;
 			Grid.DataSource = bs;
+		}
+
+		// A new, shorter list brings the position back into it before the DataGridView sees it: Mono's DataGridView
+		// fails on a current row past the end, so its list handler is called through this one.
+		CurrencyManager manager;
+		ListChangedEventHandler gridHandler;
+
+		void WrapGridHandler(object sender, EventArgs e)
+		{
+			var current = (CurrencyManager)typeof(DataGridView).GetProperty("DataManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Grid);
+			if (manager != null && manager != current) manager.ListChanged -= KeepPosition;
+			manager = current;
+			if (manager == null) return;
+			gridHandler = gridHandler ?? (ListChangedEventHandler)Delegate.CreateDelegate(typeof(ListChangedEventHandler), Grid, "OnListChanged");
+			manager.ListChanged -= gridHandler;
+			manager.ListChanged -= KeepPosition;
+			manager.ListChanged += KeepPosition;
+		}
+
+		void KeepPosition(object sender, ListChangedEventArgs e)
+		{
+			if (manager.Position >= manager.Count)
+				typeof(CurrencyManager).GetField("listposition", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, manager.Count - 1);
+			gridHandler(sender, e);
 		}
 
 		// A child list (DataSource a BindingSource, DataMember one of its properties) follows the parent's

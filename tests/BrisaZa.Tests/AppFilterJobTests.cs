@@ -30,6 +30,7 @@ namespace BrisaZa.Tests
 				Func<string[]> listed = () => Ui.Get<List<LAFilterReport>>(filter, "ReportF").Select(r => r._CaseNumber).ToArray();
 				Assert.Equal(new[] { "LA1", "LA2" }, listed());
 
+				Ui.Get<GridView>(filter, "gvFilters").FocusedRowHandle = 1;
 				Ui.Get<CheckEdit>(filter, "chkClosed").Checked = true;
 				Ui.Click(filter, "btnFilter_Click");
 				Assert.Equal(new[] { "LA2" }, listed());
