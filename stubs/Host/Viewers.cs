@@ -9,17 +9,7 @@ using System.Windows.Forms;
 
 namespace MelvinixCore
 {
-	public class frmPDFViewer : Form
-	{
-		public byte[] MyFile;
-
-		protected override void OnLoad(EventArgs e)
-		{
-			FileView.Fill(this, MyFile, ".pdf");
-			base.OnLoad(e);
-		}
-	}
-
+	// the document viewer shows text formats; the others are the same window for their own formats
 	public class frmDocViewer : Form
 	{
 		public byte[] MyFile;
@@ -32,28 +22,14 @@ namespace MelvinixCore
 		}
 	}
 
-	public class frmIMGViewer : Form
-	{
-		public byte[] MyFile;
+	public class frmXLViewer : frmDocViewer { }
 
-		protected override void OnLoad(EventArgs e)
-		{
-			FileView.Fill(this, MyFile, null);
-			base.OnLoad(e);
-		}
+	public class frmPDFViewer : frmDocViewer
+	{
+		public frmPDFViewer() { Ext = ".pdf"; }
 	}
 
-	public class frmXLViewer : Form
-	{
-		public byte[] MyFile;
-		public string Ext;
-
-		protected override void OnLoad(EventArgs e)
-		{
-			FileView.Fill(this, MyFile, Ext);
-			base.OnLoad(e);
-		}
-	}
+	public class frmIMGViewer : frmDocViewer { }
 
 	internal static class FileView
 	{
