@@ -86,7 +86,7 @@ namespace DevExpress.XtraGrid
 			set
 			{
 				dataSource = value;
-				// unbound first: Mono's DataGridView fails when a shorter list arrives under a later current row
+				// unbound first, so that Mono's DataGridView binds afresh to the new list
 				Grid.DataSource = null;
 				if (!(value is BindingSource)) own.DataSource = value;
 				Bind(value as BindingSource ?? own);
