@@ -339,7 +339,6 @@ namespace DevExpress.XtraEditors
 		protected internal override void OnPropertiesChanged()
 		{
 			box.AutoCheck = !base.Properties.ReadOnly;
-			if (Properties.Caption != "") box.Text = Properties.Caption;
 		}
 	}
 

@@ -132,8 +132,8 @@ namespace DevExpress.XtraEditors.Repository
 
 	public class RepositoryItemCheckEdit : RepositoryItem
 	{
-		string caption = "";
-		public string Caption { get { return caption; } set { caption = value; if (Owner != null) Owner.Text = value; } }
+		// the check edit's text: one value
+		public string Caption { get { return Owner?.Text ?? ""; } set { if (Owner != null) Owner.Text = value; } }
 		public CheckStyles CheckStyle { get; set; }
 		protected override BaseEdit NewEditor() { return new CheckEdit(); }
 	}

@@ -144,6 +144,7 @@ namespace BrisaZa.Tests
 				Assert.Contains("NOTE : Added By", c.Notes);
 				Assert.Contains("Update Status : SUBMITTED", c.Notes);
 				Assert.Equal(new object[] { "SUBMITTED", "MDLAMINI", true, true, true }, new object[] { c.Status, c.Motivator, c.WIP, c.Motivate, c.Closed });
+				Assert.Equal(new[] { "Occasional hunter", "Dedicated hunter" }, new[] { c.MT1Descr, c.MT2Descr });
 				Assert.Equal("NEW LICENCE", c.LegallyArmedLines.Single().AppType);
 				Assert.StartsWith("INV", c.InvoiceNumber);
 				Assert.Equal(1920.0, db.ExecuteQuery<double>("SELECT Amount FROM Invoices WHERE InvoiceNumber = {0}", c.InvoiceNumber).Single());
