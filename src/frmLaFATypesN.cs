@@ -30,7 +30,17 @@ namespace BrisaZa
         private void btnSave_Click(object sender, EventArgs e)
         {
             bsLAFAType.EndEdit();
-            db.SubmitChanges();
+            try
+            {
+                db.SubmitChanges();
+            }
+            catch (Exception ex)
+            {
+                // as the register's ShowError: the window stays with the user's edits
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Could not save the firearm types:\r\n" + ex.Message,
+                    "Legal & Law", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             bsLAFAType.ResetBindings(false);
         }
 

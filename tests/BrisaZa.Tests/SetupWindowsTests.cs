@@ -38,8 +38,13 @@ namespace BrisaZa.Tests
 				Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFATypes").SetRowCellValue(0, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(form, "colCost"), 111.0);
 				Ui.Click(form, "btnAdd_Click");
 				var added = (LAFAType)bs.Current;
-				added.FAType = "AIR RIFLE";
 				added.Cost = 75;
+				// a row with no type is refused by the database: the message shows, the edits stay
+				Ui.Seen.Clear();
+				Ui.Answer(Ui.Ok);
+				Ui.Click(form, "btnSave_Click");
+				Assert.StartsWith("Could not save the firearm types:", Assert.Single(Ui.Seen));
+				added.FAType = "AIR RIFLE";
 				Ui.Click(form, "btnSave_Click");
 				Assert.Equal(111, LA.GetFAType(first).Cost);
 				Assert.Equal(75, LA.GetFAType("AIR RIFLE").Cost);
