@@ -18,12 +18,13 @@ namespace MelvinixCore
 		}
 
 		// Caption/value lines at the top of the window: AddDetails(form, "Caption", value, ...); a value may be an editor.
+		// No control here gets a Font of its own: Mono may lay out a window left undisposed as it finalizes it, after its fonts.
 		internal static TableLayoutPanel AddDetails(Form form, params object[] captionValue)
 		{
 			TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Top, AutoSize = true, ColumnCount = 2, Padding = new Padding(6) };
 			for (int i = 0; i < captionValue.Length; i += 2)
 			{
-				table.Controls.Add(new Label { Text = captionValue[i] + ":", AutoSize = true, Font = new Font(form.Font, FontStyle.Bold) });
+				table.Controls.Add(new Label { Text = captionValue[i] + ":", AutoSize = true });
 				table.Controls.Add(captionValue[i + 1] as Control ?? new Label { Text = System.Convert.ToString(captionValue[i + 1]), AutoSize = true, UseMnemonic = false });
 			}
 			form.Controls.Add(table);

@@ -47,7 +47,7 @@ namespace MelvinixCore
 			else if (ext == ".rtf")
 				view = new RichTextBox { Rtf = Encoding.Default.GetString(data), ReadOnly = true };
 			else if (TextTypes.Contains(ext))
-				view = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Font = new Font(FontFamily.GenericMonospace, 9),
+				view = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false,
 					Text = new StreamReader(new MemoryStream(data), true).ReadToEnd() };
 			else
 				view = new Label { TextAlign = ContentAlignment.MiddleCenter,

@@ -193,8 +193,10 @@ namespace BrisaZa.Tests
 				Ui.Answer(Ui.Yes, Ui.Cancel, Ui.Type(second));
 				Ui.Click(form, "bbtnUpLoad_ButtonClick", press);
 				docs.FocusedRowHandle = 1;
-				Ui.Answer(Ui.Cancel, Ui.Type(first));
+				// Save before a file is chosen: "Choose a file first.", then the file
+				Ui.Answer(Ui.Cancel, f => { ((Button)f.AcceptButton).PerformClick(); Ui.Type(first)(f); }, Ui.Ok);
 				Ui.Click(form, "bbtnScan_ButtonClick", press);
+				Assert.Contains("Choose a file first.", Ui.Seen);
 
 				Ui.Seen.Clear();
 				Ui.Answer(Ui.Cancel, Ui.Cancel);
@@ -211,6 +213,9 @@ namespace BrisaZa.Tests
 					Assert.Equal(0, db.ExecuteQuery<int>("SELECT COUNT(*) FROM Files WHERE Id = {0}", firstId.ToString()).Single());
 				}
 			}
+			// the host windows were shown and not disposed: finalizing them must leave the program running
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
 		}
 
 		[Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace BrisaZa.Tests
@@ -13,7 +14,8 @@ namespace BrisaZa.Tests
 	public static class Ui
 	{
 		private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
-		private static readonly HashSet<Form> answered = new HashSet<Form>();
+		// weakly held, so that windows the program leaves undisposed are still finalized as they would be
+		private static readonly ConditionalWeakTable<Form, object> answered = new ConditionalWeakTable<Form, object>();
 		private static Timer timer;
 		private static System.Threading.Thread timerThread;
 
@@ -39,14 +41,15 @@ namespace BrisaZa.Tests
 			timer = new Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
 			{
-				var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
+				var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.TryGetValue(f, out _));
 				if (form == null) return;
-				answered.Add(form);
+				answered.Add(form, null);
 				// Mono's message box keeps its text in msgbox_text.
 				var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form);
 				Seen.Add(text as string ?? (form.GetType() == typeof(Form) ? form.Text : form.GetType().Name));
-				if (answers.Count > 0) answers.Dequeue()(form);
-				else form.Close();
+				// after the tick, so that a step may open another modal window (Mono does not tick during a tick)
+				var step = answers.Count > 0 ? answers.Dequeue() : f => f.Close();
+				form.BeginInvoke((Action)(() => step(form)));
 			};
 			timer.Start();
 		}
