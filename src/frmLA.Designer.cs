@@ -441,7 +441,7 @@ namespace BrisaZa
             this.textEdit12.Name = "textEdit12";
             this.textEdit12.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
             this.textEdit12.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit12.Properties.DisplayFormat.FormatString = "dd/MM/yyy hh:mm";
+            this.textEdit12.Properties.DisplayFormat.FormatString = "dd/MM/yyy HH:mm";
             this.textEdit12.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.textEdit12.Properties.ReadOnly = true;
             this.textEdit12.Size = new System.Drawing.Size(150, 22);
@@ -495,7 +495,7 @@ namespace BrisaZa
             this.textEdit7.Name = "textEdit7";
             this.textEdit7.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
             this.textEdit7.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit7.Properties.DisplayFormat.FormatString = "dd/MM/yyy hh:mm";
+            this.textEdit7.Properties.DisplayFormat.FormatString = "dd/MM/yyy HH:mm";
             this.textEdit7.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.textEdit7.Properties.ReadOnly = true;
             this.textEdit7.Size = new System.Drawing.Size(150, 22);
@@ -769,7 +769,7 @@ namespace BrisaZa
             this.textEdit5.Name = "textEdit5";
             this.textEdit5.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
             this.textEdit5.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit5.Properties.DisplayFormat.FormatString = "dd/MM/yyy hh:mm";
+            this.textEdit5.Properties.DisplayFormat.FormatString = "dd/MM/yyy HH:mm";
             this.textEdit5.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.textEdit5.Properties.ReadOnly = true;
             this.textEdit5.Size = new System.Drawing.Size(117, 22);
@@ -794,7 +794,7 @@ namespace BrisaZa
             this.textEdit14.Name = "textEdit14";
             this.textEdit14.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
             this.textEdit14.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit14.Properties.DisplayFormat.FormatString = "dd/MM/yyy hh:mm";
+            this.textEdit14.Properties.DisplayFormat.FormatString = "dd/MM/yyy HH:mm";
             this.textEdit14.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.textEdit14.Properties.ReadOnly = true;
             this.textEdit14.Size = new System.Drawing.Size(117, 22);
@@ -1199,7 +1199,7 @@ namespace BrisaZa
             this.textEdit11.Name = "textEdit11";
             this.textEdit11.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.White;
             this.textEdit11.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit11.Properties.DisplayFormat.FormatString = "dd/MM/yyy hh:mm";
+            this.textEdit11.Properties.DisplayFormat.FormatString = "dd/MM/yyy HH:mm";
             this.textEdit11.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.textEdit11.Properties.ReadOnly = true;
             this.textEdit11.Size = new System.Drawing.Size(117, 22);

@@ -450,11 +450,6 @@ namespace BrisaZa
 
                     if (dlgRes == DialogResult.Yes)
                     {
-                        // The pool number is marked as used before the insert is submitted. If the
-                        // insert then throws, the empty catch below hides the error and the number
-                        // stays marked as used.
-                        NumberPool.SetAsUsedPoolNumber(PoolField, NumberPool.NumberType.TransArmed);
-
                         this.Validate();
                         this.bsLegalyArmed.EndEdit();
                         // InsertOnSubmit takes the entity that AddNew created through the binding
@@ -462,6 +457,9 @@ namespace BrisaZa
                         // together with the case.
                         db.LegalyArmeds.InsertOnSubmit(LArmedNew);
                         db.SubmitChanges();
+                        // The pool number is marked as used once the case is stored; a refused
+                        // insert leaves it handed out, so closing unsaved hands it back.
+                        NumberPool.SetAsUsedPoolNumber(PoolField, NumberPool.NumberType.TransArmed);
                         var updates = db.GetChangeSet();
                         bSaved = true;
 
@@ -481,8 +479,11 @@ namespace BrisaZa
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // as the register's ShowError: the window stays with the user's entries
+                DevExpress.XtraEditors.XtraMessageBox.Show(this, "Could not save the application:\r\n" + ex.Message,
+                    "Legal & Law", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             }
 
@@ -1219,7 +1220,7 @@ namespace BrisaZa
             }
 
 
-            if ((FileExt == ".xls") || (FileExt == ".xlsx") || (FileExt == ".xlsm") || (FileExt == ".txt") || (FileExt == ".xltx") || (FileExt == ".xlt") || (FileExt == ".csv"))
+            if ((FileExt == ".xls") || (FileExt == ".xlsx") || (FileExt == ".xlsm") || (FileExt == ".xltx") || (FileExt == ".xlt") || (FileExt == ".csv"))
             {
                 MelvinixCore.frmXLViewer frmXLViewer = new MelvinixCore.frmXLViewer();
                 frmXLViewer.MyFile = file.FileData;

@@ -43,6 +43,9 @@ namespace BrisaZa
         /// </summary>
         private bool _loading;
 
+        /// <summary>The bold font of an overdue target date, made once and released with the window.</summary>
+        private Font _overdueFont;
+
         /// <summary>
         /// ApplyIcons must come after InitializeComponent, because the bar items it sets do not
         /// exist before then.
@@ -298,7 +301,7 @@ namespace BrisaZa
             if (row.IsOverdue() && e.Column == this.colTarget)
             {
                 e.Appearance.ForeColor = Color.FromArgb(196, 43, 28);
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = this._overdueFont ?? (this._overdueFont = new Font(e.Appearance.Font, FontStyle.Bold));
             }
         }
 
@@ -594,6 +597,10 @@ namespace BrisaZa
             if (disposing && this.components != null)
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this._overdueFont?.Dispose();
             }
 
             base.Dispose(disposing);

@@ -325,10 +325,10 @@ namespace BrisaZa.Classes
 			}
 			catch (Exception)
 			{
-
+				// the caller shows the failure, not an empty list
+				throw;
 			}
 
-			// After an exception, this is still the empty list created above.
 			return _List;
 		}
 

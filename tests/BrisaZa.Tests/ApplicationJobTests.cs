@@ -97,6 +97,14 @@ namespace BrisaZa.Tests
 		{
 			using (var form = Ui.Show(new frmLA { IsNew = true }))
 			{
+				// a save that the database refuses is reported and leaves the number handed out
+				using (var db = new LADataContext())
+					db.ExecuteCommand("CREATE TRIGGER Refuse BEFORE INSERT ON LegalyArmed BEGIN SELECT RAISE(ABORT, 'refused'); END");
+				AddLine(form, "NEW LICENCE", "RIFLE");
+				Ui.Answer(Ui.Yes, Ui.Ok);
+				Ui.Click(form, "btnSave_Click");
+				Assert.False(form.bSaved);
+				Assert.StartsWith("Could not save the application:", Ui.Seen.Last());
 				Ui.Answer(Ui.Yes);
 				Ui.Click(form, "btnCloseCustForm_Click");
 			}
@@ -108,8 +116,15 @@ namespace BrisaZa.Tests
 		public void OpenApplication_IsWorkedToClosedAndInvoiced()
 		{
 			var number = NewCase();
+			using (var db = new LADataContext())
+			{
+				db.LegalyArmeds.Single(c => c.CaseNumber == number).DateOpened = new DateTime(2026, 12, 18, 14, 30, 0);
+				db.SubmitChanges();
+			}
 			using (var form = Ui.Show(new frmLA { IsNew = false, bSaved = true, _CaseNumber = number }))
 			{
+				// an afternoon time shows as such
+				Assert.EndsWith(" 14:30", Ui.Get<TextEdit>(form, "textEdit7").Text);
 				Ui.Get<MemoEdit>(form, "meNewNote").Text = "Called the client";
 				Ui.Answer(Ui.Yes);
 				Ui.Click(form, "btnNewNote_Click");
