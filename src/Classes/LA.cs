@@ -328,8 +328,6 @@ namespace BrisaZa.Classes
 				// the caller shows the failure, not an empty list
 				throw;
 			}
-
-			return _List;
 		}
 
 		public class LASales
