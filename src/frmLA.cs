@@ -1099,7 +1099,7 @@ namespace BrisaZa
 
                         // An empty DocID means there is nothing to replace, so the upload form is
                         // not shown and IsSaved stays false.
-                        if (OldDoc != Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+                        if (OldDoc != Guid.Empty)
                         {
                             frmLdDocs.IsFromExternal = true;
                             frmLdDocs.DocCat = "Legal & Law";
@@ -1171,7 +1171,7 @@ namespace BrisaZa
             {
                 Guid GetDoc = Guid.Parse(this.gvSDocs.GetRowCellValue(SelectedSDRow, "DocID").ToString());
                 // Rows that are marked received but have an empty DocID are skipped.
-                if (GetDoc != Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+                if (GetDoc != Guid.Empty)
                 {
                     ViewFile(GetDoc);
                 }
@@ -1277,7 +1277,7 @@ namespace BrisaZa
 
                     // As with upload, an empty DocID skips the scan, and the old file is removed
                     // only after the new scan is saved.
-                    if (OldDoc != Guid.Parse("{00000000-0000-0000-0000-000000000000}"))
+                    if (OldDoc != Guid.Empty)
                     {
                         frmLDocsNew.IsFromExternal = true;
                         frmLDocsNew.DocCat = "Legal & Law";
