@@ -179,8 +179,8 @@ namespace BrisaZa
             // passed to CancelPoolNumber or SetAsUsedPoolNumber. A value without a comma fails at
             // stringArray[1].
             string[] stringArray = LegalyArmedNumber.Split(',');
-            LegalyArmedNumber = stringArray[0].ToString();
-            PoolField = Convert.ToInt32(stringArray[1].ToString());
+            LegalyArmedNumber = stringArray[0];
+            PoolField = Convert.ToInt32(stringArray[1]);
 
             this.txtCaseNumber.EditValue = LegalyArmedNumber;
 
@@ -715,7 +715,7 @@ namespace BrisaZa
             {
                 string InvNum = txtInvoiceNumber.Text.Trim();
                 
-                MelvinixCore.clsFormView.ViewInvoice(InvNum.ToString());
+                MelvinixCore.clsFormView.ViewInvoice(InvNum);
             }
         }
 
@@ -993,9 +993,9 @@ namespace BrisaZa
             // check box is placed right after the first. For example, a 10-character first caption
             // gives chkM1 a width of 92, puts chkM2 at X = 70 + 299 = 369, and a 6-character
             // second caption gives chkM2 a width of 64.
-            chkM1.Size = new System.Drawing.Size(Convert.ToInt32((MtDesc1*7)) + 22, 19);
-            chkM2.Location = new System.Drawing.Point(Convert.ToInt32((MtDesc1*7)) + 299, 39);
-            chkM2.Size = new System.Drawing.Size(Convert.ToInt32((MtDesc2 * 7)) + 22, 19);
+            chkM1.Size = new System.Drawing.Size(MtDesc1 * 7 + 22, 19);
+            chkM2.Location = new System.Drawing.Point(MtDesc1 * 7 + 299, 39);
+            chkM2.Size = new System.Drawing.Size(MtDesc2 * 7 + 22, 19);
 
         }
 
@@ -1057,7 +1057,7 @@ namespace BrisaZa
             var grid = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             if (e.Column.FieldName == "colStatus" && e.IsGetData)
             {
-                var Recieved = Convert.ToBoolean(((LegallyArmedSuppDocument)e.Row).Received);
+                var Recieved = ((LegallyArmedSuppDocument)e.Row).Received;
 
                 e.Value = Recieved;
 
