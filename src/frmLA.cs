@@ -80,7 +80,6 @@ namespace BrisaZa
 
         private void frmLA_Load(object sender, EventArgs e)
         {
-            bool bNew = true;
             // The lookup lists are loaded before the case is bound, so the lookup editors can
             // resolve the stored AppType, FAType, Status and Type values when the row appears.
             LATypes = Classes.LA.GetAppTypes();
@@ -103,7 +102,7 @@ namespace BrisaZa
 
             }
             else
-                if (IsNew == bNew)
+                if (IsNew == true)
                 {
                     AddNew();
                 }
@@ -460,7 +459,6 @@ namespace BrisaZa
                         // The pool number is marked as used once the case is stored; a refused
                         // insert leaves it handed out, so closing unsaved hands it back.
                         NumberPool.SetAsUsedPoolNumber(PoolField, NumberPool.NumberType.TransArmed);
-                        var updates = db.GetChangeSet();
                         bSaved = true;
 
                         DevExpress.XtraEditors.XtraMessageBox.Show("This Application has been saved.", "Application Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -612,7 +610,6 @@ namespace BrisaZa
                 this.bsLegallyArmedSuppDocument.EndEdit();
                 db.LegallyArmedSuppDocuments.InsertAllOnSubmit(NSDList);
                 db.SubmitChanges();
-                var updates = db.GetChangeSet();
 
             // The list is only offered while a case has no document rows. LoadApp applies the same
             // rule.
@@ -1054,7 +1051,6 @@ namespace BrisaZa
         {
             
 
-            var grid = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             if (e.Column.FieldName == "colStatus" && e.IsGetData)
             {
                 var Recieved = ((LegallyArmedSuppDocument)e.Row).Received;
@@ -1140,7 +1136,6 @@ namespace BrisaZa
                     this.Validate();
                     this.bsLegallyArmedSuppDocument.EndEdit();
                     db.SubmitChanges();
-                var updates = db.GetChangeSet();
                 }
 
         }
@@ -1314,7 +1309,6 @@ namespace BrisaZa
                 this.Validate();
                 this.bsLegallyArmedSuppDocument.EndEdit();
                 db.SubmitChanges();
-                var updates = db.GetChangeSet();
             }
         }
 
