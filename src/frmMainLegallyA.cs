@@ -594,12 +594,9 @@ namespace BrisaZa
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.components != null)
-            {
-                this.components.Dispose();
-            }
             if (disposing)
             {
+                this.components?.Dispose();
                 this._overdueFont?.Dispose();
             }
 
